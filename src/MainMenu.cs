@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace BigButtons
@@ -86,34 +87,34 @@ namespace BigButtons
 
             /* Initalize images
              */
-            bigRedOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonRedOff.jpg");
-            bigRedOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonRedOn.jpg");
+            bigRedOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonRedOff.jpg"));
+            bigRedOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonRedOn.jpg"));
 
-            bigOrangeOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonOrangeOff.jpg");
-            bigOrangeOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonOrangeOn.jpg");
+            bigOrangeOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonOrangeOff.jpg"));
+            bigOrangeOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonOrangeOn.jpg"));
 
-            bigYellowOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonYellowOff.jpg");
-            bigYellowOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonYellowOn.jpg");
+            bigYellowOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonYellowOff.jpg"));
+            bigYellowOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonYellowOn.jpg"));
 
-            bigLimeOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonLimeOff.jpg");
-            bigLimeOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonLimeOn.jpg");
+            bigLimeOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonLimeOff.jpg"));
+            bigLimeOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonLimeOn.jpg"));
 
-            bigAquaOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonAquaOff.jpg");
-            bigAquaOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonAquaOn.jpg");
+            bigAquaOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonAquaOff.jpg"));
+            bigAquaOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonAquaOn.jpg"));
 
-            bigBlueOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonBlueOff.jpg");
-            bigBlueOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonBlueOn.jpg");
+            bigBlueOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonBlueOff.jpg"));
+            bigBlueOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonBlueOn.jpg"));
 
-            bigDarkBlueOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonDarkBlueOff.jpg");
-            bigDarkBlueOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonDarkBlueOn.jpg");
+            bigDarkBlueOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonDarkBlueOff.jpg"));
+            bigDarkBlueOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonDarkBlueOn.jpg"));
 
-            bigPurpleOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonPurpleOff.jpg");
-            bigPurpleOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonPurpleOn.jpg");
+            bigPurpleOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonPurpleOff.jpg"));
+            bigPurpleOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonPurpleOn.jpg"));
 
-            littleOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonOff.jpg");
-            littleOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonOn.jpg");
+            littleOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonOff.jpg"));
+            littleOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonOn.jpg"));
 
-            logo = (Bitmap)Image.FromFile(Application.StartupPath + "\\BigButtonsLogoForProgram.jpg");
+            logo = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "BigButtonsLogoForProgram.jpg"));
             // The logo has no little version; only its position changes with resolution.
             logoPicture.Image = logo;
 
@@ -197,29 +198,29 @@ namespace BigButtons
 
                 // These replace what the constructor loaded, so from here on the big* fields hold
                 // little images.
-                bigRedOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonRedOff.jpg");
-                bigRedOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonRedOn.jpg");
+                bigRedOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonRedOff.jpg"));
+                bigRedOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonRedOn.jpg"));
 
-                bigOrangeOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonOrangeOff.jpg");
-                bigOrangeOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonOrangeOn.jpg");
+                bigOrangeOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonOrangeOff.jpg"));
+                bigOrangeOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonOrangeOn.jpg"));
                 
-                bigYellowOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonYellowOff.jpg");
-                bigYellowOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonYellowOn.jpg");
+                bigYellowOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonYellowOff.jpg"));
+                bigYellowOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonYellowOn.jpg"));
 
-                bigLimeOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonLimeOff.jpg");
-                bigLimeOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonLimeOn.jpg");
+                bigLimeOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonLimeOff.jpg"));
+                bigLimeOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonLimeOn.jpg"));
 
-                bigAquaOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonAquaOff.jpg");
-                bigAquaOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonAquaOn.jpg");
+                bigAquaOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonAquaOff.jpg"));
+                bigAquaOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonAquaOn.jpg"));
 
-                bigBlueOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonBlueOff.jpg");
-                bigBlueOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonBlueOn.jpg");
+                bigBlueOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonBlueOff.jpg"));
+                bigBlueOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonBlueOn.jpg"));
                 
-                bigDarkBlueOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonDarkBlueOff.jpg");
-                bigDarkBlueOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonDarkBlueOn.jpg");
+                bigDarkBlueOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonDarkBlueOff.jpg"));
+                bigDarkBlueOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonDarkBlueOn.jpg"));
 
-                bigPurpleOff = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonPurpleOff.jpg");
-                bigPurpleOn = (Bitmap)Image.FromFile(Application.StartupPath + "\\LittleButtonPurpleOn.jpg");
+                bigPurpleOff = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonPurpleOff.jpg"));
+                bigPurpleOn = (Bitmap)Image.FromFile(Path.Combine(Application.StartupPath, "LittleButtonPurpleOn.jpg"));
 
                 // Font(FontFamily, float) gives a regular style, so the designer's bold infoText
                 // becomes regular in every branch.
