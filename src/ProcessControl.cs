@@ -58,7 +58,7 @@ namespace BigButtons
         /// </summary>
         public void launchEmail()
         {
-            Process.Start("explorer.exe", "mailto:");
+            Process.Start("explorer.exe", "\"mailto:\"");
         }
 
         /// <summary>
