@@ -23,6 +23,8 @@ namespace BigButtons.Tests
         static readonly string Documents = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
         static readonly string Log = Environment.GetEnvironmentVariable("STUBS_LOG");
 
+        static MainMenuTests() { Directory.CreateDirectory(Documents); }
+
         MainMenu menu;
 
         Control Find(string name) { return menu.Controls[name]; }
@@ -51,7 +53,6 @@ namespace BigButtons.Tests
                 answerer.Start();
                 try
                 {
-                    Directory.CreateDirectory(Documents);
                     menu = new MainMenu();
                     menu.Show();
                     WaitFor(() => Info.StartsWith(MainMenuText));
