@@ -63,7 +63,8 @@ namespace BigButtons
          */
         int buttonValue = 0;
         /// <summary>
-        /// Used as a one-shot delay: started by the feedback states and stopped in Timer_Tick.
+        /// Used as a one-shot delay: started by the feedback states and stopped in Timer_Tick and
+        /// on every change of state.
         /// </summary>
         System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer();
 
@@ -877,6 +878,10 @@ namespace BigButtons
         /// </summary>
         private void updateButtonIcons(int value)
         {
+            // A tick still pending from an earlier feedback state would return this new state to
+            // the main menu, so every change of state stops the timer first.
+            Clock.Stop();
+
             /* Reset buttons and their appearances 
              */
             documentsButton1.Image = bigRedOff;
@@ -1300,13 +1305,14 @@ namespace BigButtons
                 }
                 else
                 {
-                    // Only leading and trailing whitespace is trimmed, and each remaining space
-                    // becomes '+'. Other characters go into the query as typed. For example, "
-                    // red  apples " becomes "red++apples".
+                    // Only leading and trailing whitespace is trimmed. The rest is URL-encoded:
+                    // each remaining space becomes '+', and characters such as '&', '#' and '+' are
+                    // escaped so that they stay in the query. For example, " red  apples " becomes
+                    // "red++apples".
                     string search = textBox.Text;
                     search = search.TrimStart();
                     search = search.TrimEnd();
-                    search = search.Replace(' ', '+');
+                    search = System.Net.WebUtility.UrlEncode(search);
 
                     processControl.launchWebpage("http://www.google.com.au/cse?cx=YOUR_SEARCH_ENGINE_ID&ie=ISO-8859-1&q=" + search + "&sa=Search");
                     updateButtonIcons(11);
